@@ -20,7 +20,7 @@ namespace Sieve_of_Eratosthenes
             // for loop start
             int index;
             var loopTo1 = unchecked(primes.Length) - 1;
-            for (index = 0; index <= loopTo1; index++)
+            for (index = 2; index <= loopTo1; index++)
                 primes[index] = true;
             // for loop finish
             // bool end
