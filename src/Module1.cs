@@ -19,8 +19,7 @@ namespace Sieve_of_Eratosthenes
             int counter = 1;
             // for loop start
             int index;
-            var loopTo1 = unchecked(primes.Length) - 1;
-            for (index = 2; index <= loopTo1; index++)
+            for (index = 2; index < primes.Length; index++)
                 primes[index] = true;
             // for loop finish
             // bool end
@@ -60,8 +59,7 @@ namespace Sieve_of_Eratosthenes
             }
             // for next and weird math stuff end
             // for loop start
-            var loopTo3 = unchecked(primes.Length) - 1;
-            for (int i = 0; i <= loopTo3; i = checked(i + 1))
+            for (int i = 0; i < primes.Length; i++)
             {
                 // if then statement start
                 if (primes[i])
