@@ -26,11 +26,10 @@ namespace Sieve_of_Eratosthenes
             double sqrt = Math.Sqrt(maxval);
             // for next and weird math stuff start
             double iterator, pow, times, incrementor;
-            var loopTo2 = sqrt;
             // Trial factors only need to reach the square root: any composite up to maxval has a
             // factor no larger than it. For maxval 30, sqrt is about 5.48, so factors 2 to 5 are
             // tried.
-            for (iterator = 2d; iterator <= loopTo2; iterator++) // 2^2 is 4 which is greater than 2
+            for (iterator = 2d; iterator <= sqrt; iterator++) // 2^2 is 4 which is greater than 2
             {
                 // A factor already cleared, such as 4, is skipped because its multiples were
                 // cleared by its prime factor.
